@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace WpfApplication7
+{
+    public partial class App : Application
+    {
+    }
+}
