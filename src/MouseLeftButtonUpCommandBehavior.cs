@@ -34,7 +34,7 @@ namespace WpfApplication7
         /// </summary>
         public MouseLeftButtonUpCommandBehavior(UIElement clickableObject)
         {
-            clickableObject.MouseLeftButtonUp += new MouseButtonEventHandler(OnMouseLeftButtonUp);
+            clickableObject.MouseLeftButtonUp += OnMouseLeftButtonUp;
         }
 
         private void OnMouseLeftButtonUp(object sender, MouseButtonEventArgs e)
