@@ -38,9 +38,8 @@ namespace WpfApplication7
             // Only UIElements raise MouseLeftButtonUp; the property is ignored on other objects.
             if (dependencyObject is UIElement element)
             {
-                var behavior = GetOrCreateBehavior(element);
                 // A null or non-command value leaves the behaviour attached but inert.
-                behavior.Command = e.NewValue as ICommand;
+                GetOrCreateBehavior(element).Command = e.NewValue as ICommand;
             }
         }
 
